@@ -42,6 +42,7 @@ public class babyEagle : MonoBehaviour {
 	void Update () {
 		if(!DoneFemaleCapture)
 		{
+			TestFemaleCapture();
 		}
 	}
 
