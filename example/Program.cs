@@ -10,7 +10,7 @@ public class Program {
 		babyEagle eagle = male.AddComponent<babyEagle>();
 		eagle.FemaleAttractionButton = new GameObject( "AttractButton" );
 		eagle.FemaleAttractionBar = new GameObject( "Bar", typeof( RectTransform ) );
-		eagle.preinfoo = new GameObject( "PreyInfo" ).AddComponent<PreyInfo>();
+		eagle.preyInfo = new GameObject( "PreyInfo" ).AddComponent<PreyInfo>();
 		eagle.Home = new GameObject( "Home" ).AddComponent<HomeSweetHome>();
 		eagle.FemaleAttractionSpeed = 0.5f;
 		male.SendMessage( "Start" );

@@ -8,7 +8,7 @@ public class babyEagle : MonoBehaviour {
 	public float FemaleAttractionPercentage;
 	public float FemaleAttractionSpeed;
 
-	public PreyInfo preinfoo;
+	public PreyInfo preyInfo;
 	public bool DoneFemaleCapture; 
 
 	public GameObject Female;
@@ -33,7 +33,7 @@ public class babyEagle : MonoBehaviour {
 		// Female must already be set through SetAttractingFemale, or this call has no target.
 		Female.SendMessage( "EnableFollowing" );
 		Home.CompleteLevelOnHomeCollisionNow = true; 
-		preinfoo.check = true;
+		preyInfo.check = true;
 
 	}
 
@@ -62,7 +62,7 @@ public class babyEagle : MonoBehaviour {
 				DoneFemaleCapture = true;
 				Female.SendMessage("EnableFollowing");
 				Home.CompleteLevelOnHomeCollisionNow = true; 
-				preinfoo.check = true;
+				preyInfo.check = true;
 
 
 			}
