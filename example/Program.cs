@@ -23,7 +23,7 @@ public class Program {
 				eagle.StartAttractingFemale();
 			}
 			else if( line == "cancel" ) eagle.CancelFemaleAttraction();
-			else if( line == "full" ) eagle.fulll();
+			else if( line == "full" ) eagle.FinishFemaleCapture();
 			else if( line != "attract" ) {
 				Time.deltaTime = line == "" ? 0.1f : float.Parse( line );
 				male.SendMessage( "Update" );

@@ -27,7 +27,7 @@ public class babyEagle : MonoBehaviour {
 	/// <summary>
 	/// This finishes the capture at once, doing the same steps as a full meter.
 	/// </summary>
-	public void fulll()
+	public void FinishFemaleCapture()
 	{
 		DoneFemaleCapture = true;
 		// Female must already be set through SetAttractingFemale, or this call has no target.
