@@ -72,10 +72,9 @@ public class babyEagle : MonoBehaviour {
 	}
 	void SynchUI()
 	{
-		RectTransform H = FemaleAttractionBar.GetComponent<RectTransform>();
 		// The meter runs from 0 to 1 and sets the bar's width fraction directly, so 0.25 draws a
 		// quarter-width bar.
-		H.localScale = new Vector3(FemaleAttractionPercentage,1,1);
+		FemaleAttractionBar.GetComponent<RectTransform>().localScale = new Vector3(FemaleAttractionPercentage,1,1);
 
 	}
 	// if we see a female bird, we activate the attract female button, basically we check if the female bird sent us a message, and if so, we activate the button
